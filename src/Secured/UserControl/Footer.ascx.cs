@@ -1,0 +1,20 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+
+namespace Bootstrap_UI_Design.Secured.UserControl
+{
+    public partial class Footer : System.Web.UI.UserControl
+    {
+        /// <summary>
+        /// Runs during the host page's load on every request; empty, so the footer renders static
+        /// markup.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
