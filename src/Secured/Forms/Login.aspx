@@ -8,7 +8,7 @@
             <button id="btnLogin" runat="server" class="btn btn-primary">Sign in</button>
             <h2>Forgot password</h2>
             <asp:TextBox ID="txtPasswordRecoveryEmail" runat="server" CssClass="form-control" placeholder="E-mail" />
-            <button id="txtPasswordRecoverySubmit" runat="server" class="btn btn-secondary">Send</button>
+            <button id="btnPasswordRecoverySubmit" runat="server" class="btn btn-secondary">Send</button>
         </div>
         <div class="col-md-4 vstack gap-2">
             <h2>Sign up</h2>

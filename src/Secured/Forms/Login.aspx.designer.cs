@@ -22,7 +22,7 @@ namespace Bootstrap_UI_Design.Secured.Forms
 
         protected global::System.Web.UI.WebControls.TextBox txtPasswordRecoveryEmail;
 
-        protected global::System.Web.UI.HtmlControls.HtmlButton txtPasswordRecoverySubmit;
+        protected global::System.Web.UI.HtmlControls.HtmlButton btnPasswordRecoverySubmit;
 
         protected global::System.Web.UI.WebControls.TextBox txtSignUpName;
 
